@@ -22,12 +22,9 @@ namespace LayerSet
 		}
 		public void Validate()
 		{
-			bool result;
 			// Both bounds are inclusive, so 0 and 255 pass while -1 or 256 throws.
-			result = (this.CompareTo(GetMinInclusive()) >= 0);
-			if (!result) throw new System.Exception("Out of range");
-			result = (this.CompareTo(GetMaxInclusive()) <= 0);
-			if (!result) throw new System.Exception("Out of range");
+			if (this.CompareTo(GetMinInclusive()) < 0) throw new System.Exception("Out of range");
+			if (this.CompareTo(GetMaxInclusive()) > 0) throw new System.Exception("Out of range");
 		}
 		public Altova.Types.SchemaInt GetMinInclusive()
 		{
